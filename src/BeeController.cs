@@ -38,8 +38,7 @@ public class BeeController : MonoBehaviour
             }
         }
         // Forward speed ignores head direction.
-        float zPosChange = (speed * Time.deltaTime);
-        Vector3 movementChange = new Vector3(xPosChange, yPosChange, zPosChange );
-        transform.position += movementChange;
+        float zPosChange = speed * Time.deltaTime;
+        transform.position += new Vector3(xPosChange, yPosChange, zPosChange);
     }
 }
